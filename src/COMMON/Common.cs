@@ -31,7 +31,7 @@ namespace COMMON
                 // box and reports the frame as invalid.
                 if (inarray[0] == 0x5A && inarray[1] == 0x5A && inarray[2] == 0x00 && inarray[3] == 0x00 && inarray[4] == 0x5A && inarray[5] == 0x00 && //帧头            
                     inarray[tail - 1] == 0x0D && inarray[tail] == 0x0A && // 帧尾
-                   inarray[tail - 2] == checkSum(inarray, head, tail - 2))//校验和                
+                   inarray[tail - 2] == checkSum(inarray, head, tail - 3))//校验和                
                     return true;
                 else
                     return false;
