@@ -483,7 +483,7 @@ namespace WindowsFormsApplication1
 
 
                     tsInfo.Text = LangueTrans("操作成功", "Success!");
-                    string[] readConfigMsg = message.Split(new char[] { ',' });
+                    string[] readConfigMsg = message.TrimEnd().Split(new char[] { ',' });
 
                     if (readConfigMsg.Length > 33)
                     {
