@@ -76,17 +76,19 @@ namespace WindowsFormsApplication1
         {
             toolStripStatusLabel2.Visible = false;
             // Either a null or an empty list means there is no port to open, so the rest of the
-            // setup is skipped.
+            // setup is skipped. The saved settings are still loaded, since exit saves the controls.
             string[] str = SerialPort.GetPortNames();
             if (str == null)
             {
                 MessageBox.Show(LangueTrans("请检查串口数目！", "No serail port"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (File.Exists(ConfigFilePath)) LoadConfig(ConfigFilePath);
                 return;
             }
 
             if (str.Length == 0)
             {
                 MessageBox.Show(LangueTrans("请检查串口数目！", "No serail port"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (File.Exists(ConfigFilePath)) LoadConfig(ConfigFilePath);
                 return;
             }
 
@@ -334,7 +336,9 @@ namespace WindowsFormsApplication1
             else
             {
                 ///关闭监测
-                MonitorFlag = false;
+                IsRecv = false;
+                btnMonitor.Text = LangueTrans("准备上电", "PowerOn");
+                MonitorFlag = true;
                 ///使用全部输入对象
                 cbSerial.Enabled = true;
                 cbBaudRate.Enabled = true;
@@ -362,7 +366,7 @@ namespace WindowsFormsApplication1
                 return;
             try
             {
-                pictureBox3.BackColor = Color.Green;
+                this.Invoke((MethodInvoker)delegate { pictureBox3.BackColor = Color.Green; });
                 // Waits 80 ms so a reply spread over several chunks is read as one string. Without
                 // it, ShowConfigInfo would often see a partial frame and drop it.
                 Thread.Sleep(80);
@@ -392,7 +396,7 @@ namespace WindowsFormsApplication1
                 // loop.
                 if (strData.Contains("$") && IsRecv == true)
                 {
-                    timer2.Enabled = false;
+                    this.Invoke((MethodInvoker)delegate { timer2.Enabled = false; });
                     IsRecv = false;
                     this.Invoke(new MessageDelegate(AddStatusInfo), new string[] { strData });
 
@@ -443,7 +447,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show(ex.Message, "提示");
             }
-            pictureBox3.BackColor = Color.Gray;
+            this.Invoke((MethodInvoker)delegate { pictureBox3.BackColor = Color.Gray; });
         }
 
         //打开对话框
@@ -580,6 +584,7 @@ namespace WindowsFormsApplication1
             MessageBox.Show(LangueTrans("上电成功！", "Connection Success"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             btnMonitor.Text =LangueTrans( "准备上电", "PowerOn");
+            MonitorFlag = true;
             btnMonitor.BackColor = Color.Red;
             tsInfo.Text = LangueTrans("上电成功！", "Connection Success");
 
@@ -764,11 +769,11 @@ namespace WindowsFormsApplication1
         //发送byte[]回调
         protected string WriteData(byte[] cmd)
         {
-            pictureBox2.BackColor = Color.Green;
-
             String str1 = "";
             try
             {
+                // Called from the detection thread, so the lamp is set on the UI thread.
+                this.Invoke((MethodInvoker)delegate { pictureBox2.BackColor = Color.Green; });
                 byte[] send = new byte[cmd.Length];
 
                 send = cmd;

@@ -206,15 +206,27 @@ namespace WindowsFormsApplication1.Tests
                 received.Clear();
         }
 
-        /// <summary>The unit writes a reply line; the receive handler runs as DataReceived would.</summary>
-        public void Reply(string text)
+        /// <summary>
+        /// The unit writes a reply line; the receive handler runs as DataReceived would, on a
+        /// worker thread of its own where onWorker is set.
+        /// </summary>
+        public void Reply(string text, bool onWorker = false)
         {
             byte[] bytes = Encoding.ASCII.GetBytes(text + "\r\n");
             unit.Write(bytes, 0, bytes.Length);
             unit.Flush();
             var port = Get<SerialPort>("sp1");
             Ui.WaitFor(() => port.BytesToRead >= bytes.Length, "the reply");
-            Call("sp1_DataReceived", port, null);
+            if (!onWorker)
+            {
+                Call("sp1_DataReceived", port, null);
+                return;
+            }
+            Exception error = null;
+            var worker = new Thread(() => { try { Call("sp1_DataReceived", port, null); } catch (Exception e) { error = e; } });
+            worker.Start();
+            Ui.WaitFor(() => !worker.IsAlive, "the receive handler");
+            Assert.Null(error);
         }
 
         public void Dispose()

@@ -175,29 +175,43 @@ namespace WindowsFormsApplication1.Tests
             {
                 using (var app = new App())
                 {
+                    // The lamps change on the UI thread only, whichever thread sends or receives.
+                    bool offThread = false;
+                    foreach (var lamp in new[] { app.Get<PictureBox>("pictureBox2"), app.Get<PictureBox>("pictureBox3") })
+                        lamp.BackColorChanged += delegate { offThread |= lamp.InvokeRequired; };
+
                     app.Click("btnMonitor"); // opens the port itself
                     Assert.True(app.Get<SerialPort>("sp1").IsOpen);
                     Assert.All(app.Sent(32), b => Assert.Equal(0xDE, b));
-                    app.Reply("$0001");
+                    app.Reply("$0001", onWorker: true);
                     Assert.Contains(app.Trans("上电成功！", "Connection Success"), Ui.Boxes);
                     Assert.Equal(app.Trans("准备上电", "PowerOn"), app.Text("btnMonitor"));
-                    Ui.Pump(300);
-                    app.Discard();
-                    Ui.Pump(500);
-                    Assert.Equal(0, app.Pending());
+                    AssertNoMoreBursts(app);
 
-                    app.Click("btnMonitor"); // the flag is still set: this click only resets it
-                    app.Click("btnMonitor");
+                    app.Click("btnMonitor"); // after a power-on, the next click starts again
                     Assert.Equal(app.Trans("正在监测", "Waiting for connections power supply"), app.Text("btnMonitor"));
                     Assert.All(app.Sent(16), b => Assert.Equal(0xDE, b));
-                    app.Click("btnMonitor");
-                    Ui.Pump(300);
-                    app.Discard();
-                    Ui.Pump(500);
-                    Assert.Equal(0, app.Pending());
+                    app.Click("butOpen"); // closing the port stops detection
                     Assert.Equal(app.Trans("准备上电", "PowerOn"), app.Text("btnMonitor"));
+                    app.Open();
+                    AssertNoMoreBursts(app);
+
+                    app.Click("btnMonitor");
+                    Assert.All(app.Sent(16), b => Assert.Equal(0xDE, b));
+                    app.Click("btnMonitor");
+                    AssertNoMoreBursts(app);
+                    Assert.Equal(app.Trans("准备上电", "PowerOn"), app.Text("btnMonitor"));
+                    Assert.False(offThread);
                 }
             });
+        }
+
+        static void AssertNoMoreBursts(App app)
+        {
+            Ui.Pump(300);
+            app.Discard();
+            Ui.Pump(500);
+            Assert.Equal(0, app.Pending());
         }
 
         [Fact]
