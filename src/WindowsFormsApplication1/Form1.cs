@@ -489,7 +489,7 @@ namespace WindowsFormsApplication1
                     tsInfo.Text = LangueTrans("操作成功", "Success!");
                     string[] readConfigMsg = message.TrimEnd().Split(new char[] { ',' });
 
-                    if (readConfigMsg.Length > 33)
+                    if (readConfigMsg.Length > 41)
                     {
                         tbDevNum.Text = readConfigMsg[1];
 
@@ -701,7 +701,7 @@ namespace WindowsFormsApplication1
             {
                 return;
             }
-            int result = comboBox1.FindString(text);
+            int result = comboBox1.FindStringExact(text);
             if (result > -1)
             {
                 comboBox1.Items.RemoveAt(result);
@@ -1216,7 +1216,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         protected void ClearCombox(ComboBox comboBox1)
         {
-            comboBox1.Items[0].ToString();
+            if (comboBox1.Items.Count > 0)
+                comboBox1.Items[0].ToString();
             if (comboBox1.Text.ToString() == "Clear")
             {
                 comboBox1.Items.Clear();
