@@ -24,7 +24,7 @@ namespace COMMON
         {
             try
             {
-                if (inarray.Length < tail)
+                if (inarray.Length <= tail)
                     return false;
                 // Header is the fixed six bytes 5A 5A 00 00 5A 00 and the frame ends in CR LF at
                 // tail-1 and tail. Any exception, such as an index past the array, shows a message
@@ -54,6 +54,8 @@ namespace COMMON
                 if (inarray.Length < 10)
                     return false;
                 byte DataLen = inarray[7];
+                if (inarray.Length < DataLen + 11)
+                    return false;
                 if (inarray[0] == 0x5A && inarray[1] == 0x5A && inarray[2] == 0x00 && inarray[3] == 0x00 && inarray[4] == 0x5A && inarray[5] == 0x00
                   && inarray[DataLen + 9] == 0x0D && inarray[DataLen + 10] == 0x0A && // 帧尾
                    inarray[DataLen + 8] == checkSum(inarray, head, DataLen + 7))
