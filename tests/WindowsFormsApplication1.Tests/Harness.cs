@@ -234,6 +234,10 @@ namespace WindowsFormsApplication1.Tests
             typeof(Form1).GetField("IsRecv", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, false);
             Get<SerialPort>("sp1").Close();
             Form.Dispose();
+            // libgdiplus frees a finalized font through fontconfig, which is not safe beside the UI
+            // thread's own font work: the form's fonts are finalized here, while the UI thread waits.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             socat.Kill();
             socat.WaitForExit();
             File.Delete(Port);
