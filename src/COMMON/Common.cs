@@ -79,8 +79,8 @@ namespace COMMON
             {
                 // One file per day, named after today's date and created relative to the working
                 // directory. Each call appends to it.
-                string stringInsertKernel = String.Format("{0:yyyy-MM-dd}.Log", DateTime.Now);
-                using (StreamWriter sw = File.AppendText(stringInsertKernel))
+                string logFileName = String.Format("{0:yyyy-MM-dd}.Log", DateTime.Now);
+                using (StreamWriter sw = File.AppendText(logFileName))
                 {
                     //写日志在时间之前
                     Log(strLog, sw);
@@ -108,8 +108,8 @@ namespace COMMON
             try
             {
                 string stringLog = ByteToHexStr(ByteLog);
-                string stringInsertKernel = String.Format("{0:yyyy-MM-dd}.Log", DateTime.Now);
-                using (StreamWriter sw = File.AppendText(stringInsertKernel))
+                string logFileName = String.Format("{0:yyyy-MM-dd}.Log", DateTime.Now);
+                using (StreamWriter sw = File.AppendText(logFileName))
                 {
                     //写日志在时间之前
                     Log(strLog + stringLog, sw);
@@ -131,8 +131,8 @@ namespace COMMON
             try
             {
                 string stringLog = ByteToHexStr(ByteLog);
-                string stringInsertKernel = String.Format("{0:yyyy-MM-dd}.Log", DateTime.Now);
-                using (StreamWriter sw = File.AppendText(stringInsertKernel))
+                string logFileName = String.Format("{0:yyyy-MM-dd}.Log", DateTime.Now);
+                using (StreamWriter sw = File.AppendText(logFileName))
                 {
                     //写日志在时间之前
                     Log(stringLog, sw);
@@ -187,9 +187,8 @@ namespace COMMON
 
 
         #region 16进制字符串转换为16进制byte数据
-        public static byte[] HexStringToHexByte1(string strData)
+        public static byte[] HexStringToHexByte1(string hexString)
         {
-            string hexString = strData;
             Byte[] rtnValue;
             int i;
 
@@ -271,20 +270,18 @@ namespace COMMON
         /// <summary>
         /// 串口接收到的数据转化为字符串
         /// </summary>
-        public static string ByteToHexStr(byte[] byteBuffer, bool isSend)
+        public static string ByteToHexStr(byte[] byteBuffer, bool isInPut)
         {
             if (byteBuffer == null)
                 return null;
             string receiveData = null;
-            string commTime = null;
             //记录发生时间
-            DateTime start = DateTime.Now;
-            commTime = start.ToLocalTime().ToString();
+            string commTime = DateTime.Now.ToLocalTime().ToString();
 
             string strLog = null;
             // True gives "<= " and false gives "=> ". The local time is appended after the hex
             // bytes.
-            if (isSend)
+            if (isInPut)
                 strLog = "<= ";
             else
                 strLog = "=> ";
