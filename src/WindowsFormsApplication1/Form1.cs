@@ -605,11 +605,11 @@ namespace WindowsFormsApplication1
             WriteData(cmd);
             // Blanks every field on the settings panel after the request is sent, so the fields
             // show only what the unit's reply fills in.
-            LoadAllControl(panel2.Controls);
+            ClearAllControls(panel2.Controls);
             tsInfo.Text = LangueTrans("读取配置", "Read Config");
 
         }
-        public void LoadAllControl(System.Windows.Forms.Control.ControlCollection ctls)
+        public void ClearAllControls(System.Windows.Forms.Control.ControlCollection ctls)
         {
             foreach (System.Windows.Forms.Control ctl in ctls)
             {
@@ -618,7 +618,7 @@ namespace WindowsFormsApplication1
                 if (ctl is TextBox) ((TextBox)ctl).Text = "";
                 if (ctl is CheckBox) ((CheckBox)ctl).Checked = false;
                 if (ctl.Controls.Count > 0)
-                    LoadAllControl(ctl.Controls);
+                    ClearAllControls(ctl.Controls);
             }
 
         }
@@ -1400,9 +1400,9 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                AboutBox1 from2 = new AboutBox1();
-                from2.TopMost = true;
-                from2.ShowDialog();
+                AboutBox1 aboutBox = new AboutBox1();
+                aboutBox.TopMost = true;
+                aboutBox.ShowDialog();
             }
             catch (Exception ex)
             {
