@@ -257,15 +257,11 @@ namespace WindowsFormsApplication1
                 //读取串口参数
                 try
                 {
-                    string com = cbSerial.SelectedItem.ToString();
-                    sp1.PortName = com;
-                    string str1 = cbBaudRate.Text;
-                    string str2 = cbDataBit.Text;
-                    string str3 = cbStopBit.Text;
+                    sp1.PortName = cbSerial.SelectedItem.ToString();
 
 
-                    Int32 iBaud = Convert.ToInt32(str1);
-                    Int32 iDataBit = Convert.ToInt32(str2);
+                    Int32 iBaud = Convert.ToInt32(cbBaudRate.Text);
+                    Int32 iDataBit = Convert.ToInt32(cbDataBit.Text);
 
                     sp1.BaudRate = iBaud;
                     sp1.DataBits = iDataBit;
@@ -644,10 +640,9 @@ namespace WindowsFormsApplication1
             {
                 //DTU  心跳包1  //登陆包
 
-                int i2 = cbDtuMode.SelectedIndex;
                 // All three mode branches send the same heartbeat and reply text. A mode index of
                 // -1 leaves both null, and they are then sent as empty fields.
-                switch (i2)
+                switch (cbDtuMode.SelectedIndex)
                 {
                     case 2:
                         tbHeartData1 = tbHeartData.Text;
@@ -668,10 +663,9 @@ namespace WindowsFormsApplication1
                 }
             }
 
-            string str = "";
             // Fields are joined with commas and nothing is escaped. A comma typed into any text
             // box would shift every later field on the unit's side.
-            str = str + "$CONFIG$," + tbDevNum.Text.ToString() + "," + cbDtuBaudRate.Text.ToString() + "," + cbDtuParityBit.Text.ToString() + "," + cbDtuStopBit.Text.ToString() + "," + cbDtuDataBit.Text.ToString() + "," + cbDebug.SelectedIndex.ToString() + "," +
+            string str = "$CONFIG$," + tbDevNum.Text.ToString() + "," + cbDtuBaudRate.Text.ToString() + "," + cbDtuParityBit.Text.ToString() + "," + cbDtuStopBit.Text.ToString() + "," + cbDtuDataBit.Text.ToString() + "," + cbDebug.SelectedIndex.ToString() + "," +
 
             cbOut1.SelectedIndex + "," + cbOut2.SelectedIndex + "," + cbOut3.SelectedIndex + "," + cbOut4.SelectedIndex + "," + cbOut5.SelectedIndex + "," + cbIn1.SelectedIndex + "," + cbIn2.SelectedIndex + "," + tbInData1.Text.ToString() + "," + tbInData2.Text.ToString() + "," +
 
@@ -733,15 +727,13 @@ namespace WindowsFormsApplication1
             String str1 = "";
             try
             {
-                String Data1 = "";
-                Data1 = cmd;
-                sp1.Write(Data1);
+                sp1.Write(cmd);
                 sp1.Write("\r\n"); //换行
                 if (IsRecvShow)
                 {
                     // The extra 2 counts the CR LF added above. The count only updates while the
                     // traffic view is shown.
-                    TxCount += Data1.Length + 2; //发送字符统计
+                    TxCount += cmd.Length + 2; //发送字符统计
                     labelTx.Text = TxCount.ToString();
                 }
                 // Also called from the detection thread, so timer1 must be started on the UI
@@ -774,11 +766,7 @@ namespace WindowsFormsApplication1
             {
                 // Called from the detection thread, so the lamp is set on the UI thread.
                 this.Invoke((MethodInvoker)delegate { pictureBox2.BackColor = Color.Green; });
-                byte[] send = new byte[cmd.Length];
-
-                send = cmd;
-
-                sp1.Write(send, 0, send.Length);
+                sp1.Write(cmd, 0, cmd.Length);
 
                 if (this.InvokeRequired)
                 {
@@ -843,9 +831,8 @@ namespace WindowsFormsApplication1
 
         private void btnTestSmsSend_Click(object sender, EventArgs e)
         {
-            string cmd = "";
             // The number is sent with no quotes, exactly as typed.
-            cmd = cmd + "AT+CMGS=" + cbTestTelNo.Text.ToString(); //发短信至
+            string cmd = "AT+CMGS=" + cbTestTelNo.Text.ToString(); //发短信至
             WriteData(cmd);
             // Waits one second for the modem's prompt before sending the text. The text ends with
             // 0x1A (Ctrl-Z), which ends the message body for AT+CMGS.
@@ -1216,8 +1203,6 @@ namespace WindowsFormsApplication1
         /// </summary>
         protected void ClearCombox(ComboBox comboBox1)
         {
-            if (comboBox1.Items.Count > 0)
-                comboBox1.Items[0].ToString();
             if (comboBox1.Text.ToString() == "Clear")
             {
                 comboBox1.Items.Clear();
