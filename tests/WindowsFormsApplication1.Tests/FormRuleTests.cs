@@ -7,7 +7,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    /// <summary>The rules and error paths of Form1 that the jobs rest on.</summary>
+    /// <summary>The rules and error paths of Form1 that the features rest on.</summary>
     public class FormRuleTests
     {
         [Fact]

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    /// <summary>One test a job, driven through the form as a user would.</summary>
-    public class JobTests
+    /// <summary>Each feature of the tool, driven through the form as a user would.</summary>
+    public class FeatureTests
     {
         [Fact]
         public void StartWritesConfigAndTheNextStartReadsItBack()
